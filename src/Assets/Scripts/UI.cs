@@ -1,0 +1,37 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class UI : MonoBehaviour {
+    public Animator CHI;
+    bool OOO;
+    float XXX;
+	public Slider UUII;
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+        XXX = Screen.width;
+        CHI.SetBool("UIBOL", OOO);
+        if (Input.mousePosition.x < 4*(XXX/5))
+        {
+            OOO = true;
+        }
+        else
+        {
+            OOO = false;
+        }
+	}
+	public void UIUI(){
+		UUII.value = 15;
+	}
+    public void MOON()
+    {
+        UUII.value = -40;
+    }
+	public void SUN(){
+		UUII.value = 38;
+	}
+}
