@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 public class UI : MonoBehaviour {
     public Animator CHI;
-    bool OOO;
+    bool showPanel;
     float XXX;
 	public Slider UUII;
 	// Use this for initialization
@@ -14,14 +14,14 @@ public class UI : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
         XXX = Screen.width;
-        CHI.SetBool("UIBOL", OOO);
+        CHI.SetBool("UIBOL", showPanel);
         if (Input.mousePosition.x < 4*(XXX/5))
         {
-            OOO = true;
+            showPanel = true;
         }
         else
         {
-            OOO = false;
+            showPanel = false;
         }
 	}
 	public void UIUI(){
