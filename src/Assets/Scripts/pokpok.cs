@@ -4,7 +4,7 @@ public class pokpok : MonoBehaviour {
     public GameObject GO1;
     public GameObject MUBIA;
     public float ballspeed;
-    bool ggg;
+    bool hit;
 	// Use this for initialization
 	void Start () {
 	
@@ -12,7 +12,7 @@ public class pokpok : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-        if (ggg == false)
+        if (hit == false)
             transform.Translate(Vector3.left * ballspeed);
 	}
     void OnCollisionEnter(Collision col)
@@ -21,6 +21,6 @@ public class pokpok : MonoBehaviour {
         MUBIA = col.gameObject;
         GO1.transform.parent = MUBIA.transform;
         GO1.GetComponent<Rigidbody>().constraints=RigidbodyConstraints.FreezeAll;
-        ggg = true;
+        hit = true;
     }
 }

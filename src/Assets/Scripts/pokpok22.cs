@@ -4,9 +4,9 @@ public class pokpok22 : MonoBehaviour {
     public GameObject GO1;
     public GameObject MUBIA;
     public float ballspeed;
-    bool ggg;
-	bool fff;
-	float zz;
+    bool hit;
+	bool stick;
+	float timer;
     // Use this for initialization
     void Start () {
 	
@@ -14,12 +14,12 @@ public class pokpok22 : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-        if (ggg == false)
+        if (hit == false)
             transform.Translate(Vector3.left * ballspeed);
 		else
 		{
-			zz +=0.1f;
-			if(fff){
+			timer +=0.1f;
+			if(stick){
 				GO1.transform.parent = MUBIA.transform;
 				GO1.GetComponent<Rigidbody>().constraints=RigidbodyConstraints.FreezeAll;
 				
@@ -28,11 +28,11 @@ public class pokpok22 : MonoBehaviour {
 	}
 	void OnCollisionEnter(Collision col)
     {
-        ggg = true;
+        hit = true;
 		MUBIA = col.gameObject;
-		if(zz>3){
+		if(timer>3){
 			MUBIA = col.gameObject;
-			fff = true;
+			stick = true;
 			
 		}
     }
